@@ -1,0 +1,25 @@
+using FMOD.Studio;
+using RoyTheunissen.FMODSyntax;
+using System.Runtime.CompilerServices;
+using UnityEngine;
+
+namespace FMODSyntax
+{
+	/// <summary>
+	/// Screech handle; each field must be added here or its value is not tracked.
+	/// </summary>
+	public class TireScreechPlayback : FmodAudioPlayback
+	{
+		public readonly ParameterFloat RealtimeFader;
+		public readonly ParameterFloat RealtimeVolume;
+		public readonly ParameterFloat Speed;
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected override void InitializeParameters()
+		{
+			AddParameter(RealtimeFader);
+			AddParameter(RealtimeVolume);
+			AddParameter(Speed);
+		}
+	}
+}
