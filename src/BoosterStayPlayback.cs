@@ -15,6 +15,12 @@ namespace FMODSyntax
 		public readonly ParameterFloat Speed;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static BoosterStayPlayback Create()
+		{
+			return new BoosterStayPlayback();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void InitializeParameters()
 		{
 			AddParameter(RealtimeVolume);

@@ -13,6 +13,12 @@ namespace FMODSyntax
 		public readonly ParameterFloat Intensity;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static CollisionRegularPlayback Create()
+		{
+			return new CollisionRegularPlayback();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void InitializeParameters()
 		{
 			AddParameter(Intensity);

@@ -13,6 +13,12 @@ namespace FMODSyntax
 		public readonly ParameterFloat Intensity;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static TireImpactPlayback Create()
+		{
+			return new TireImpactPlayback();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void InitializeParameters()
 		{
 			AddParameter(Intensity);

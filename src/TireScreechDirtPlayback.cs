@@ -15,6 +15,12 @@ namespace FMODSyntax
 		public readonly ParameterFloat Speed;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static TireScreechDirtPlayback Create()
+		{
+			return new TireScreechDirtPlayback();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void InitializeParameters()
 		{
 			AddParameter(RealtimeFader);

@@ -15,6 +15,12 @@ namespace FMODSyntax
 		public readonly ParameterFloat Speed;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static TireScreechPlayback Create()
+		{
+			return new TireScreechPlayback();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void InitializeParameters()
 		{
 			AddParameter(RealtimeFader);

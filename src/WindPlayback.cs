@@ -13,6 +13,12 @@ namespace FMODSyntax
 		public readonly ParameterFloat Speed;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static WindPlayback Create()
+		{
+			return new WindPlayback();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void InitializeParameters()
 		{
 			AddParameter(Speed);
