@@ -1,3 +1,5 @@
+using System;
+using System.Reflection;
 using FMODUnity;
 using RoyTheunissen.FMODSyntax;
 
@@ -8,6 +10,12 @@ namespace FMODSyntax
     /// </summary>
     public static class AudioEvents
     {
+        static AudioEvents()
+        {
+            foreach (FieldInfo field in typeof(AudioEvents).GetFields(BindingFlags.Public | BindingFlags.Static))
+                field.SetValue(null, Activator.CreateInstance(field.FieldType));
+        }
+
         /// <summary>
         /// Each field is static readonly, so only a static initializer or constructor of this class
         /// can set it. Game code can read these entries but can never swap one out at runtime. Each

@@ -13,6 +13,6 @@ namespace FMODSyntax
         /// <summary>
         /// Parameterless audio events by guid.
         /// </summary>
-        public static readonly Dictionary<string, FmodParameterlessAudioConfig> EventsByGuid;
+        public static readonly Dictionary<string, FmodParameterlessAudioConfig> EventsByGuid = new Dictionary<string, FmodParameterlessAudioConfig>();
     }
 }

@@ -1,3 +1,4 @@
+using System.Reflection;
 using FMODUnity;
 using RoyTheunissen.FMODSyntax;
 
@@ -8,6 +9,12 @@ namespace FMODSyntax
     /// </summary>
     public static class AudioVCAs
     {
+        static AudioVCAs()
+        {
+            foreach (FieldInfo field in typeof(AudioVCAs).GetFields(BindingFlags.Public | BindingFlags.Static))
+                field.SetValue(null, new VCA("vca:/" + field.Name));
+        }
+
         /// <summary>
         /// These are static readonly, so no code outside this class's own initialization can
         /// reassign them. Names follow the mixer groups, with underscores kept exactly as written.

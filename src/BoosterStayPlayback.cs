@@ -11,8 +11,8 @@ namespace FMODSyntax
 	/// </summary>
 	public class BoosterStayPlayback : FmodAudioPlayback
 	{
-		public readonly ParameterFloat RealtimeVolume;
-		public readonly ParameterFloat Speed;
+		public readonly ParameterFloat RealtimeVolume = new ParameterFloat("RealtimeVolume");
+		public readonly ParameterFloat Speed = new ParameterFloat("Speed");
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static BoosterStayPlayback Create()

@@ -10,7 +10,7 @@ namespace FMODSyntax
 	/// </summary>
 	public class CollisionRegularPlayback : FmodAudioPlayback
 	{
-		public readonly ParameterFloat Intensity;
+		public readonly ParameterFloat Intensity = new ParameterFloat("Intensity");
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static CollisionRegularPlayback Create()

@@ -14,8 +14,7 @@ namespace FMODSyntax
 		public override Piano_24Playback Play(Transform source = null)
 		{
 			Piano_24Playback playback = Piano_24Playback.Create();
-			// Config.Find receives this path exactly as written here.
-			playback.Play(Config.Find("event:/Music/Mini Lesson - Piano/Piano_24"), source);
+			playback.Play(Config.Find("event:/Music/Mini Lesson - Piano/Piano_24" + Config.SuffixEvent), source);
 			return playback;
 		}
 	}

@@ -10,9 +10,9 @@ namespace FMODSyntax
 	/// </summary>
 	public class TireScreechDirtPlayback : FmodAudioPlayback
 	{
-		public readonly ParameterFloat RealtimeFader;
-		public readonly ParameterFloat RealtimeVolume;
-		public readonly ParameterFloat Speed;
+		public readonly ParameterFloat RealtimeFader = new ParameterFloat("RealtimeFader");
+		public readonly ParameterFloat RealtimeVolume = new ParameterFloat("RealtimeVolume");
+		public readonly ParameterFloat Speed = new ParameterFloat("Speed");
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static TireScreechDirtPlayback Create()

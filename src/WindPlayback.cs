@@ -10,7 +10,7 @@ namespace FMODSyntax
 	/// </summary>
 	public class WindPlayback : FmodAudioPlayback
 	{
-		public readonly ParameterFloat Speed;
+		public readonly ParameterFloat Speed = new ParameterFloat("Speed");
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static WindPlayback Create()
